@@ -46,6 +46,7 @@ namespace TelvaNia
 
         private string[] parametros = new string[9];
         private string[] datos = new string[36];
+        private byte[] bytes;
 
         private string t1 = "10";
         private string t2 = "10";
