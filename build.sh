@@ -1,6 +1,6 @@
 #!/usr/bin/env bash
-# Installs what a fresh machine lacks (Mono with Windows Forms, Xvfb), then builds the program
-# and its tests.
+# Installs what a fresh machine lacks (Mono with Windows Forms, Xvfb), then builds the program,
+# its tests and the modem-lines library in stubs/.
 set -e
 cd "$(dirname "$0")"
 if ! command -v mono >/dev/null || ! command -v xvfb-run >/dev/null || ! command -v xauth >/dev/null \
@@ -9,4 +9,5 @@ if ! command -v mono >/dev/null || ! command -v xvfb-run >/dev/null || ! command
     DEBIAN_FRONTEND=noninteractive apt-get install -y --no-install-recommends \
         mono-devel libmono-system-windows-forms4.0-cil xvfb xauth
 fi
+gcc -shared -fPIC -o stubs/modemlines.so stubs/modemlines.c -ldl
 dotnet build tests -c Release -nologo -v q

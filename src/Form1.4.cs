@@ -197,6 +197,16 @@ namespace TelvaNia
             }
         }
 
+        private void timer2_Tick(object sender, EventArgs e)
+        {
+            // Mono never raises SerialPort.DataReceived, so the replies are collected here and
+            // timer5_Tick shows them. Mono's ReadExisting waits while nothing has arrived.
+            if (serialPort1.IsOpen && serialPort1.BytesToRead > 0)
+            {
+                resultado += serialPort1.ReadExisting();
+            }
+        }
+
         private void comboBox1_Click(object sender, EventArgs e)
         {
             try

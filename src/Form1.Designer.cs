@@ -1311,6 +1311,7 @@ namespace TelvaNia
             // timer2
             // 
             this.timer2.Interval = 100;
+            this.timer2.Tick += new System.EventHandler(this.timer2_Tick);
             // 
             // timer5
             // 

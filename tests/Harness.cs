@@ -55,14 +55,17 @@ namespace TelvaNia.Tests
             return (T)typeof(Form1).GetField(name, BindingFlags.NonPublic | BindingFlags.Instance).GetValue(Form);
         }
 
-        public void Do(Action action)
-        {
-            Form.Invoke(action);
-        }
-
+        /// <summary>Runs on the program's thread, and fails if that thread is stuck.</summary>
         public TResult Do<TResult>(Func<TResult> read)
         {
-            return (TResult)Form.Invoke(read);
+            var call = Form.BeginInvoke(read);
+            Assert.True(call.AsyncWaitHandle.WaitOne(30000), "the window stopped answering");
+            return (TResult)Form.EndInvoke(call);
+        }
+
+        public void Do(Action action)
+        {
+            Do(() => { action(); return 0; });
         }
 
         public void Click(string control)
@@ -121,6 +124,57 @@ namespace TelvaNia.Tests
                 });
             }
             Assert.True(Thread.Join(10000));
+        }
+    }
+
+    /// <summary>A pseudo-terminal whose other end the program opens as its serial port.</summary>
+    sealed class Pty : IDisposable
+    {
+        [DllImport("libc", SetLastError = true)] static extern int posix_openpt(int flags);
+        [DllImport("libc")] static extern int grantpt(int fd);
+        [DllImport("libc")] static extern int unlockpt(int fd);
+        [DllImport("libc")] static extern IntPtr ptsname(int fd);
+        [DllImport("libc")] static extern IntPtr read(int fd, byte[] buffer, IntPtr count);
+        [DllImport("libc")] static extern IntPtr write(int fd, byte[] buffer, IntPtr count);
+        [DllImport("libc")] static extern int close(int fd);
+
+        const int ReadWrite = 2, NoControllingTerminal = 0x100, NonBlocking = 0x800;
+        readonly int master;
+        readonly StringBuilder received = new StringBuilder();
+        public readonly string Name;
+
+        public Pty()
+        {
+            master = posix_openpt(ReadWrite | NoControllingTerminal | NonBlocking);
+            Assert.True(master >= 0 && grantpt(master) == 0 && unlockpt(master) == 0);
+            Name = Marshal.PtrToStringAnsi(ptsname(master));
+        }
+
+        public void Write(string text)
+        {
+            var bytes = Encoding.ASCII.GetBytes(text);
+            write(master, bytes, (IntPtr)bytes.Length);
+        }
+
+        /// <summary>Everything the program has written, once it holds the given count of CR LF.</summary>
+        public string Read(int lines, int milliseconds = 15000)
+        {
+            var buffer = new byte[4096];
+            for (var waited = 0; waited < milliseconds; waited += 20)
+            {
+                int count;
+                while ((count = (int)read(master, buffer, (IntPtr)buffer.Length)) > 0)
+                    received.Append(Encoding.ASCII.GetString(buffer, 0, count));
+                var text = received.ToString();
+                if (text.Split(new[] { "\r\n" }, StringSplitOptions.None).Length > lines) return text;
+                Thread.Sleep(20);
+            }
+            return received.ToString();
+        }
+
+        public void Dispose()
+        {
+            close(master);
         }
     }
 }
