@@ -620,12 +620,11 @@ namespace TelvaNia
 				{
 					desconexion="Inactiva";
 				}
-				// The loader reads these values by their position among text nodes, not by element
+				// The loader reads these values by their position among the elements, not by element
 				// name, so this order is the file format. Inserting, removing or reordering an
 				// element shifts every later index in abrirArchivoToolStripMenuItem_Click. An
-				// element saved with empty text also produces no text node and moves every later
-				// value up one slot. A combo box with nothing selected is saved as -1, which
-				// clears the selection again on load.
+				// element saved with empty text keeps its slot and loads as empty. A combo box with
+				// nothing selected is saved as -1, which clears the selection again on load.
 				XDocument documento=new XDocument(
 					new XElement("Root",
 						new XElement("IP",textBox3.Text),
@@ -694,19 +693,21 @@ namespace TelvaNia
 				{
 					switch (reader.NodeType)
 					{
-						// Element and end-element nodes carry no value. The indentation written by
-						// Save arrives as Whitespace nodes, not Text, so only element contents
-						// advance k.
+						// Each element empties slot k and its end element moves k on, so an element
+						// with empty text keeps its slot. The indentation written by Save arrives as
+						// Whitespace nodes, not Text.
 						case System.Xml.XmlNodeType.Element:
+							datos[k]="";
 							break;
 						case System.Xml.XmlNodeType.Text:
 							Console.WriteLine(k.ToString()+" "+reader.Value);
-							// Slot k is the k-th text node in the file, in the order written by
+							// Slot k is the k-th element under Root, in the order written by
 							// guardarArchivoToolStripMenuItem_Click: 0 is IP, 9 is Giro, 23 is
 							// Tipo_Alerta, 35 is T2.
-							datos[k++]=reader.Value;
+							datos[k]=reader.Value;
 							break;
 						case System.Xml.XmlNodeType.EndElement:
+							k++;
 						break;
 					}
 				}
@@ -898,7 +899,7 @@ namespace TelvaNia
 				salirToolStripMenuItem.Text="Salir";
 				button8.Text="Leer Programacion";
 				button9.Text="Escribir Programacion";
-				button8.Text="Habilitar Herramienta de Diagnostico";
+				button6.Text="Habilitar Herramienta de Diagnostico";
 				groupBox1.Text="Parametros de Conexion";
 				label7.Text="Protocolo";
 				groupBox4.Text="Envio de Datos";
