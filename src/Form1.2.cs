@@ -160,7 +160,7 @@ namespace TelvaNia
                 dataGridView1.Rows.Add("POWERALM", "Alarma por apagado de GPS (AT6)", "POWERALM,ON,0# (ON-OFF)  (0= GPRS 1=GPRS+SMS)");
 
                 dataGridView1.Rows.Add("GFENCE", "Crear geocercas dentro del GPS", "GFENCE,0,ON,1,23.634501,-102.552784,100,IN,0#  (1 Numero de geocerca, puede crear hasta 5)(ON-OFF)(0)(Altitud)(Longitud)(Radio)(IN-OUT de cuando se generara la alerta) (0= GPRS 1=GPRS+SMS 2=GPRS+SMS+LLAMADA  3=GPRS+LLAMADA)");
-                dataGridView1.Rows.Add("GPSDUP", "Mantiene el canal de comunicacion abierta", "CENTER,A,NUMERO_TELF#  (A-agregar D-eliminar)");
+                dataGridView1.Rows.Add("GPSDUP", "Mantiene el canal de comunicacion abierta", "GPSDUP,ON#");
 
                 dataGridView1.Rows.Add("DISTANCE", "Reporte a plataforma por distancia", "DISTANCE,1000# ( 1000= Reporte cada 1000 mts)");
                 dataGridView1.Rows.Add("ACCALM", "Alarma por encendido (GT06E)", "ACCALM,ON,0,5# (0=GPRS 1=GPRS+SMS) (5 Es el tiempo en detectar el evento)");
@@ -316,7 +316,7 @@ namespace TelvaNia
                 ).ToArray();
 
                 timer2.Enabled = false;
-
+                serialPort1.Write(bytes, 0, bytes.Length);
                 timer2.Enabled = true;
 
             }

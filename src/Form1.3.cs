@@ -162,6 +162,7 @@ namespace TelvaNia
 				Parametros_hex+="0D 0A";
 				bytes = Parametros_hex.Split(' ').Select(s => Convert.ToByte(s, 16)).ToArray();
 				timer2.Enabled=false;
+				serialPort1.Write(bytes, 0, bytes.Length);
 				timer2.Enabled=true;
 			}
 			catch (Exception w)
@@ -670,12 +671,14 @@ namespace TelvaNia
 			catch (Exception w)
 			{
 				Console.WriteLine("Oportunidad Gurdar Archivo: "+w.Message);
+				MessageBox.Show("Archivo no almacenado");
 			}
 		}
 
 		//Abrir
 		private void abrirArchivoToolStripMenuItem_Click(object sender, System.EventArgs e)
 		{
+			System.Xml.XmlTextReader reader = null;
 			try
 			{
 				openFileDialog1.Filter="XML-File | *.kdk";
@@ -686,7 +689,12 @@ namespace TelvaNia
 				{
 					archivo=openFileDialog1.FileName;
 				}
-				System.Xml.XmlTextReader reader = new System.Xml.XmlTextReader (archivo);
+				else
+				{
+					// Cancelling leaves the form as it is.
+					return;
+				}
+				reader = new System.Xml.XmlTextReader (archivo);
 				// No external DTDs or entities are fetched while the profile is read.
 				reader.XmlResolver=null;
 				while(reader.Read())
@@ -864,6 +872,11 @@ namespace TelvaNia
 			catch (Exception w)
 			{
 				Console.WriteLine("Oportunidad Abrir Archivo: "+w.Message);
+				// A malformed profile makes Read throw before the Close above, so the file is closed here.
+				if(reader!=null)
+				{
+					reader.Close();
+				}
 			}
 		}
 
@@ -872,9 +885,11 @@ namespace TelvaNia
 		{
 			try
 			{
-				ProcessStartInfo info = new ProcessStartInfo("cmd.exe", @"/C start https://tienda.example/trackers-gps.html?ordenar=Precio_de_Menor_a_Mayor&pag=1");
+				ProcessStartInfo info = new ProcessStartInfo("cmd.exe", @"/C start """" ""https://tienda.example/trackers-gps.html?ordenar=Precio_de_Menor_a_Mayor&pag=1""");
 				// cmd's start command passes the address to the system's default handler, and
-				// cmd.exe itself is launched without the shell.
+				// cmd.exe itself is launched without the shell. The address is quoted so that cmd
+				// does not take its '&' as a command separator; the empty title before it keeps
+				// start from taking the quoted address as the window title.
 				info.UseShellExecute=false;
 				// Any failure to launch is ignored.
 				Process.Start(info);

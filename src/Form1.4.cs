@@ -201,9 +201,19 @@ namespace TelvaNia
         {
             // Mono never raises SerialPort.DataReceived, so the replies are collected here and
             // timer5_Tick shows them. Mono's ReadExisting waits while nothing has arrived.
-            if (serialPort1.IsOpen && serialPort1.BytesToRead > 0)
+            try
             {
-                resultado += serialPort1.ReadExisting();
+                if (serialPort1.IsOpen && serialPort1.BytesToRead > 0)
+                {
+                    resultado += serialPort1.ReadExisting();
+                }
+            }
+            catch (Exception error)
+            {
+                // A device that goes away while the port is open makes BytesToRead throw. The
+                // timer stops until a read or a factory reset writes to the port again.
+                timer2.Enabled = false;
+                Console.WriteLine("Oportunidad: Lectura: " + error.Message);
             }
         }
 

@@ -12,10 +12,11 @@ namespace TelvaNia
     {
         /// <summary>
         /// Sends the configuration to the device as thirty separate commands, in a fixed order.
-        /// Each command has its own try block, so a failure is only written to the console and the
-        /// following commands are still sent. Everything runs on the UI thread. With a 200 ms pause
-        /// before each of the thirty writes, the form does not respond for at least 6 seconds. The
-        /// confirmation window opens even if every write failed.
+        /// Each command has its own try block, so a failure is written to the console and counted,
+        /// and the following commands are still sent. Everything runs on the UI thread. With a 200 ms
+        /// pause before each of the thirty writes, the form does not respond for at least 6 seconds.
+        /// The confirmation window opens only when every command was written; otherwise a message
+        /// gives the count of commands that failed.
         /// </summary>
         private void buttonX1_Click_2(object sender, EventArgs e)
         {
@@ -25,6 +26,7 @@ namespace TelvaNia
             this.button6.Enabled = false;
             this.button8.Enabled = false;
             this.button9.Enabled = false;
+            int comandosFallidos = 0;
 
             //Opotunidad
             //Protocolo + IP + Puerto + Mode
@@ -62,15 +64,16 @@ namespace TelvaNia
                 // Every write is preceded by this pause, so consecutive commands leave at least
                 // 200 ms apart. The pause also blocks the UI thread.
                 Thread.Sleep(200);
-                // If the port is not open, Write throws and the catch below only logs it. The user
-                // gets no message, and the next command is still attempted.
+                // If the port is not open, Write throws and the catch below logs and counts it, and
+                // the next command is still attempted.
                 serialPort1.Write(bytes, 0, bytes.Length);
             }
             catch (System.Exception ex)
             {
-                // The message goes only to the console, and processing continues with the next
-                // command.
+                // The message goes to the console, the failure is counted for the end of the run,
+                // and processing continues with the next command.
                 System.Console.WriteLine("Oportunidad Server: " + ex.Message);
+                comandosFallidos++;
             }
 
             //Opotunidad
@@ -100,6 +103,7 @@ namespace TelvaNia
             catch (System.Exception ex)
             {
                 System.Console.WriteLine("Oportunidad Timer: " + ex.Message);
+                comandosFallidos++;
             }
 
             //Opotunidad
@@ -127,6 +131,7 @@ namespace TelvaNia
             catch (System.Exception ex)
             {
                 System.Console.WriteLine("Oportunidad Timer: " + ex.Message);
+                comandosFallidos++;
             }
 
             //Opotunidad
@@ -151,6 +156,7 @@ namespace TelvaNia
             catch (System.Exception ex)
             {
                 System.Console.WriteLine("Oportunidad Distance: " + ex.Message);
+                comandosFallidos++;
             }
 
             //Opotunidad
@@ -180,6 +186,7 @@ namespace TelvaNia
             catch (System.Exception ex)
             {
                 System.Console.WriteLine("Oportunidad Giro: " + ex.Message);
+                comandosFallidos++;
             }
 
             //Opotunidad
@@ -207,6 +214,7 @@ namespace TelvaNia
             catch (System.Exception ex)
             {
                 System.Console.WriteLine("Oportunidad SOS: " + ex.Message);
+                comandosFallidos++;
             }
 
             //Opotunidad
@@ -232,6 +240,7 @@ namespace TelvaNia
             catch (System.Exception ex)
             {
                 System.Console.WriteLine("Oportunidad SOS: " + ex.Message);
+                comandosFallidos++;
             }
 
             //Opotunidad
@@ -257,6 +266,7 @@ namespace TelvaNia
             catch (System.Exception ex)
             {
                 System.Console.WriteLine("Oportunidad SOS: " + ex.Message);
+                comandosFallidos++;
             }
 
             //Opotunidad
@@ -281,6 +291,7 @@ namespace TelvaNia
             catch (System.Exception ex)
             {
                 System.Console.WriteLine("Oportunidad CENTER: " + ex.Message);
+                comandosFallidos++;
             }
 
             //Opotunidad
@@ -311,6 +322,7 @@ namespace TelvaNia
             catch (System.Exception ex)
             {
                 System.Console.WriteLine("Oportunidad DOOR: " + ex.Message);
+                comandosFallidos++;
             }
 
             //Opotunidad
@@ -338,6 +350,7 @@ namespace TelvaNia
             catch (System.Exception ex)
             {
                 System.Console.WriteLine("Oportunidad ADT: " + ex.Message);
+                comandosFallidos++;
             }
 
             //Opotunidad
@@ -364,6 +377,7 @@ namespace TelvaNia
             catch (System.Exception ex)
             {
                 System.Console.WriteLine("Oportunidad Mileage: " + ex.Message);
+                comandosFallidos++;
             }
 
             //Opotunidad
@@ -388,6 +402,7 @@ namespace TelvaNia
             catch (System.Exception ex)
             {
                 System.Console.WriteLine("Oportunidad Defence: " + ex.Message);
+                comandosFallidos++;
             }
 
             //Opotunidad
@@ -415,6 +430,7 @@ namespace TelvaNia
             catch (System.Exception ex)
             {
                 System.Console.WriteLine("Oportunidad SENALM: " + ex.Message);
+                comandosFallidos++;
             }
 
             //Opotunidad
@@ -446,6 +462,7 @@ namespace TelvaNia
             catch (System.Exception ex)
             {
                 System.Console.WriteLine("Oportunidad Moving: " + ex.Message);
+                comandosFallidos++;
             }
 
             //Opotunidad
@@ -478,6 +495,7 @@ namespace TelvaNia
             catch (System.Exception ex)
             {
                 System.Console.WriteLine("Oportunidad BATALM: " + ex.Message);
+                comandosFallidos++;
             }
 
             //Opotunidad
@@ -508,6 +526,7 @@ namespace TelvaNia
             catch (System.Exception ex)
             {
                 System.Console.WriteLine("Oportunidad ACCALM: " + ex.Message);
+                comandosFallidos++;
             }
 
             //Opotunidad
@@ -546,6 +565,7 @@ namespace TelvaNia
             catch (System.Exception ex)
             {
                 System.Console.WriteLine("Oportunidad Speed: " + ex.Message);
+                comandosFallidos++;
             }
 
             //Opotunidad
@@ -579,13 +599,15 @@ namespace TelvaNia
             catch (System.Exception ex)
             {
                 System.Console.WriteLine("Oportunidad POWERALM: " + ex.Message);
+                comandosFallidos++;
             }
 
             //Opotunidad
             //REMALM
             try
             {
-                // From here to RAT the commands are fixed strings and take nothing from the form.
+                // From here to RAT the commands are fixed strings, except the second POWERALM, which
+                // repeats the form's.
                 string mns_serie = "AT^REMALM,ON,1#";
                 char[] values = mns_serie.ToCharArray();
                 string hex = "";
@@ -604,6 +626,7 @@ namespace TelvaNia
             catch (System.Exception ex)
             {
                 System.Console.WriteLine("Oportunidad APN: " + ex.Message);
+                comandosFallidos++;
             }
 
             //Opotunidad
@@ -628,15 +651,23 @@ namespace TelvaNia
             catch (System.Exception ex)
             {
                 System.Console.WriteLine("Oportunidad REMALMF: " + ex.Message);
+                comandosFallidos++;
             }
 
             //Opotunidad
             //POWERALM
             try
             {
-                // This fixed POWERALM is sent after the one built from the form, so it is the last
-                // POWERALM the device receives in this run.
+                // This POWERALM is sent after the one built from the form, so it is the last
+                // POWERALM the device receives in this run: it repeats the form's choice, and keeps
+                // the fixed value only while neither radio button is checked.
                 string mns_serie = "AT^POWERALM,ON,1#";
+                if (this.radioButton13.Checked)
+                {
+                    mns_serie = "AT^POWERALM,ON," + this.comboBox3.SelectedIndex.ToString() + "," +
+                        numericUpDown10.Value.ToString() + "," + numericUpDown9.Value.ToString() + "#";
+                }
+                if (this.radioButton14.Checked) { mns_serie = "AT^POWERALM,OFF#"; }
                 char[] values = mns_serie.ToCharArray();
                 string hex = "";
                 foreach (char letter in values)
@@ -654,6 +685,7 @@ namespace TelvaNia
             catch (System.Exception ex)
             {
                 System.Console.WriteLine("Oportunidad POWERALM: " + ex.Message);
+                comandosFallidos++;
             }
 
             //Opotunidad
@@ -678,6 +710,7 @@ namespace TelvaNia
             catch (System.Exception ex)
             {
                 System.Console.WriteLine("Oportunidad POWERALM: " + ex.Message);
+                comandosFallidos++;
             }
 
             //Opotunidad
@@ -702,6 +735,7 @@ namespace TelvaNia
             catch (System.Exception ex)
             {
                 System.Console.WriteLine("Oportunidad SENDS: " + ex.Message);
+                comandosFallidos++;
             }
 
             //Opotunidad
@@ -726,6 +760,7 @@ namespace TelvaNia
             catch (System.Exception ex)
             {
                 System.Console.WriteLine("Oportunidad SWERVE: " + ex.Message);
+                comandosFallidos++;
             }
 
             //Opotunidad
@@ -750,6 +785,7 @@ namespace TelvaNia
             catch (System.Exception ex)
             {
                 System.Console.WriteLine("Oportunidad SPEEDCHECK: " + ex.Message);
+                comandosFallidos++;
             }
 
             //Opotunidad
@@ -774,6 +810,7 @@ namespace TelvaNia
             catch (System.Exception ex)
             {
                 System.Console.WriteLine("Oportunidad GMT: " + ex.Message);
+                comandosFallidos++;
             }
 
             //Opotunidad
@@ -799,6 +836,7 @@ namespace TelvaNia
             catch (System.Exception ex)
             {
                 System.Console.WriteLine("Oportunidad GMT: " + ex.Message);
+                comandosFallidos++;
             }
 
             //Opotunidad
@@ -823,6 +861,7 @@ namespace TelvaNia
             catch (System.Exception ex)
             {
                 System.Console.WriteLine("Oportunidad GMT: " + ex.Message);
+                comandosFallidos++;
             }
 
             //Opotunidad
@@ -856,12 +895,20 @@ namespace TelvaNia
             catch (System.Exception ex)
             {
                 System.Console.WriteLine("Oportunidad APN: " + ex.Message);
+                comandosFallidos++;
             }
 
             // Show returns at once, so the buttons are re-enabled while the confirmation window is
             // still open.
-            Form2 frm2 = new Form2();
-            frm2.Show();
+            if (comandosFallidos == 0)
+            {
+                Form2 frm2 = new Form2();
+                frm2.Show();
+            }
+            else
+            {
+                MessageBox.Show("Programacion incompleta: " + comandosFallidos + " comandos no se enviaron");
+            }
             this.button1.Enabled = true;
             this.button6.Enabled = true;
             this.button8.Enabled = true;

@@ -139,7 +139,7 @@ namespace TelvaNia.Tests
         [DllImport("libc")] static extern int close(int fd);
 
         const int ReadWrite = 2, NoControllingTerminal = 0x100, NonBlocking = 0x800;
-        readonly int master;
+        int master;
         readonly StringBuilder received = new StringBuilder();
         public readonly string Name;
 
@@ -172,9 +172,11 @@ namespace TelvaNia.Tests
             return received.ToString();
         }
 
+        /// <summary>Closes the terminal, as a tracker that goes away does; a second call does nothing.</summary>
         public void Dispose()
         {
-            close(master);
+            if (master >= 0) close(master);
+            master = -1;
         }
     }
 }

@@ -66,7 +66,7 @@ namespace TelvaNia.Tests
                     "AT^DISTANCE,1000#", "AT^ANGLEREP,OFF,45,3#", "AT^SOS,A,5551,,#", "AT^SOS,A,,,#", "AT^SOS,A,,,5553#",
                     "AT^CENTER,A,5550#", "", "AT^ADT,ON,60#", "AT^MILEAGE,ON,0#", "AT^DEFENSE,10#", "AT^SENALM,OFF#",
                     "AT^MOVING,ON,100,1#", "AT^BATALM,OFF#", "AT^ACCALM,OFF,-1,10#", "AT^SPEED,ON,20,90,0#", "AT^POWERALM,OFF#",
-                    "AT^REMALM,ON,1#", "AT^REMALMF,ON,1#", "AT^POWERALM,ON,1#", "AT^GPSDUP,ON#", "AT^SENDS,0#",
+                    "AT^REMALM,ON,1#", "AT^REMALMF,ON,1#", "AT^POWERALM,OFF#", "AT^GPSDUP,ON#", "AT^SENDS,0#",
                     "AT^SWERVE,ON,1,35,60,3#", "AT^SPEEDCHECK,ON,1,4,30,50#", "AT^GMT,W,5,0#", "AT^SENDS,0#", "AT^RAT,0#",
                     "AT^APN,internet,user,pw#" }.Select(command => command + "\r\n"));
                 Assert.Equal(sent, pty.Read(30));
@@ -74,12 +74,16 @@ namespace TelvaNia.Tests
                 app.Click("radioButton27");
                 app.Click("button9");
                 Assert.Equal(sent + sent.Replace("AT^APN,internet,user,pw#", ""), pty.Read(60));
+                app.Do(() => app.Get<SerialPort>("serialPort1").Close());
+                app.Click("button9");
+                Assert.Equal(new[] { "Programacion incompleta: 30 comandos no se enviaron" }, app.Messages);
+                Assert.Equal(2, app.Do(() => Application.OpenForms.OfType<Form2>().Count()));
             }
         }
 
         [Theory]
-        [InlineData("button8", "Lectura Completa", "APN SERVER APN TIMER ANGLEREP DISTANCE DOOR ADT MILEAGE SENALM MOVING SOS BATALM ACCALM SPEED POWERALM CENTER DEFENSE")]
-        [InlineData("buttonX3", "Lectura de Programacion Completa", "SERVER APN ANGLEREP DISTANCE DOOR ADT MILEAGE SENALM MOVING SOS BATALM ACCALM SPEED POWERALM CENTER DEFENSE")]
+        [InlineData("button8", "Lectura Completa", "APN SERVER APN TIMER ANGLEREP PARAM DISTANCE DOOR ADT MILEAGE SENALM MOVING SOS BATALM ACCALM SPEED POWERALM CENTER DEFENSE")]
+        [InlineData("buttonX3", "Lectura de Programacion Completa", "SERVER APN ANGLEREP PARAM DISTANCE DOOR ADT MILEAGE SENALM MOVING SOS BATALM ACCALM SPEED POWERALM CENTER DEFENSE")]
         public void ReadSendsTheQueriesAndShowsTheReplies(string button, string message, string queries)
         {
             using (var app = new App())
@@ -94,6 +98,9 @@ namespace TelvaNia.Tests
                 Assert.Equal("", app.Do(() => app.Get<TextBox>("textBox4").Text));
                 pty.Write("TIMER,60,1200\r\n");
                 Assert.True(App.Wait(() => app.Do(() => app.Get<TextBox>("textBox4").Text.Contains("TIMER,60,1200\r\n"))));
+                pty.Dispose();
+                Thread.Sleep(300);
+                Assert.True(app.Thread.IsAlive);
             }
         }
 

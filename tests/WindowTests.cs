@@ -123,6 +123,9 @@ namespace TelvaNia.Tests
                 app.FileName = file;
                 app.Click("abrirArchivoToolStripMenuItem");
                 Assert.Equal(saved, Profile(app));
+                app.Do(() => app.Get<TextBox>("textBox3").Text = "changed");
+                app.Click("abrirArchivoToolStripMenuItem");
+                Assert.Equal("changed", app.Do(() => app.Get<TextBox>("textBox3").Text));
             }
             File.Delete(file);
         }
@@ -155,7 +158,7 @@ namespace TelvaNia.Tests
                 close(file);
                 close(standardOutput);
             }
-            Assert.Contains("cmd.exe /C start https://tienda.example/trackers-gps.html?ordenar=Precio_de_Menor_a_Mayor&pag=1\n", File.ReadAllText(output));
+            Assert.Contains("cmd.exe /C start  https://tienda.example/trackers-gps.html?ordenar=Precio_de_Menor_a_Mayor&pag=1\n", File.ReadAllText(output));
             File.Delete(output);
         }
 
